@@ -1,0 +1,26 @@
+namespace MvcApplication1.Models
+{
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel.DataAnnotations;
+    
+    [MetadataType(typeof(OrderMetadata))]
+    public partial class order
+    {
+        public order()
+        {
+            this.orderDetails = new HashSet<orderDetail>();
+            this.products = new HashSet<product>();
+        }
+    
+        public int order_id { get; set; }
+        public Nullable<int> user_id { get; set; }
+        public string date_order { get; set; }
+        public string date_approved { get; set; }
+        public Nullable<int> total_price { get; set; }
+    
+        public virtual user user { get; set; }
+        public virtual ICollection<orderDetail> orderDetails { get; set; }
+        public virtual ICollection<product> products { get; set; }
+    }
+}
