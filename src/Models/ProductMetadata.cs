@@ -1,0 +1,6 @@
+namespace MvcApplication1.Models
+{
+    public partial class ProductMetadata
+    {
+    }
+}
