@@ -5,9 +5,11 @@ using System.Data.Entity;
 using System.Web;
 using System.Collections.Generic;
 using System.IO;
+using System;
 
 namespace MvcApplication1.Controllers
 {
+    [Authorize]
     public class AdminController : Controller {
         Database1Entities5 dc = new Database1Entities5();
         
@@ -27,6 +29,7 @@ namespace MvcApplication1.Controllers
             return View(pro);
         }
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult EditOK(int id) {
             var p = dc.products.Where(s => s.item_id == id).First();
             p.name = Request["name"];
@@ -39,7 +42,7 @@ namespace MvcApplication1.Controllers
         }
 
 
-        [HttpPost]
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult SaveProductAdmin(HttpPostedFileBase file) {
 
             string n = Request["name"];
@@ -47,7 +50,9 @@ namespace MvcApplication1.Controllers
             string s = Request["stock"];
             string q = Request["quantity"];
             string c = Request["cname"];
-            string fileName = Path.GetFileName(file.FileName);
+            string ext = file == null ? null : Path.GetExtension(file.FileName).ToLower();
+            if (!new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".webp" }.Contains(ext)) return RedirectToAction("add");
+            string fileName = Guid.NewGuid() + ext;
             string path = Server.MapPath("~/pimg/" + fileName);
             file.SaveAs(path);
 
@@ -58,12 +63,13 @@ namespace MvcApplication1.Controllers
             pro.quantity = q;
             pro.stock = s;
             pro.cname = c;
-            pro.pic = path;
+            pro.pic = "~/pimg/" + fileName;
             dc.products.Add(pro);
             dc.SaveChanges();
             return RedirectToAction("Index","Admin");
         }
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Delete(int id) {
             var dels = dc.products.Where(x => x.item_id == id).First();
             dc.products.Remove(dels);
@@ -71,6 +77,7 @@ namespace MvcApplication1.Controllers
             return RedirectToAction("Main");
         }
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult Delete1(int id) {
             var dels = dc.users.Where(x => x.user_id == id).First();
             dc.users.Remove(dels);
@@ -94,11 +101,17 @@ namespace MvcApplication1.Controllers
             return View(dc.products.ToList());
         }
 
+        [HttpPost, ValidateAntiForgeryToken]
         public ActionResult admindelFeedBack(int id) {
             var dels = dc.contactus.Where(x => x.contact_id == id).First();
             dc.contactus.Remove(dels);
             dc.SaveChanges();
             return RedirectToAction("ViewFeedBack");
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing) dc.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

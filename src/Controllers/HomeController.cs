@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Web.Mvc;
+using System.Web.Security;
 using MvcApplication1.Models;
 
 namespace MvcApplication1.Controllers {
@@ -55,6 +56,7 @@ namespace MvcApplication1.Controllers {
             string n = Request["name"];
             string p = Request["password"];
             if (dc.users.Any(x => x.name == n && x.password == p && x.role == "admin")) {
+                FormsAuthentication.SetAuthCookie(n, false);
                 return RedirectToAction("../Admin/Index");
             }
             if (dc.users.Any(x => x.name == n && x.password == p && x.role == "customer"))
@@ -86,6 +88,11 @@ namespace MvcApplication1.Controllers {
             return RedirectToAction("login");
           
 
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing) dc.Dispose();
+            base.Dispose(disposing);
         }
     }
 }
