@@ -3,7 +3,7 @@ namespace MvcApplication1.Models
     using System;
     using System.ComponentModel.DataAnnotations;
     
-    [MetadataType(typeof(ordetail1))]
+    [MetadataType(typeof(OrderDetailMetadata))]
     public partial class orderDetail
     {
         public int sr_no { get; set; }

@@ -2,7 +2,7 @@ namespace MvcApplication1.Models
 {
     using System;
     
-    public partial class ordetail1
+    public partial class OrderDetailMetadata
     {
         public int sr_no { get; set; }
         public Nullable<int> order_id { get; set; }
